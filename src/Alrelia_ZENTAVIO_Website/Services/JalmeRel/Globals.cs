@@ -1,0 +1,132 @@
+using System;
+using System.Web;
+using System.Security.Principal;
+using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
+using System.ServiceModel.Configuration;
+using System.Threading;
+using System.Net.Http.Headers;
+using System.ServiceModel.Web;
+using System.Net;
+
+namespace JalmeRel
+{
+    public class BasicAuthHttpModule : IHttpModule
+    {
+        private const string Realm = "My Realm";
+        public void Init(HttpApplication context)
+        {
+            // Register event handlers
+            context.AuthenticateRequest += OnApplicationAuthenticateRequest;
+            context.EndRequest += OnApplicationEndRequest;
+        }
+        private static void SetPrincipal(IPrincipal principal)
+        {
+            Thread.CurrentPrincipal = principal;
+            if (HttpContext.Current != null)
+            {
+                HttpContext.Current.User = principal;
+            }
+        }
+        private static bool CheckPassword(string username, string password)
+        {
+            return username == "api-user" && password == "<module-password>";
+        }
+        private static void AuthenticateUser(string credentials)
+        {
+            try
+            {
+                var encoding = System.Text.Encoding.GetEncoding("iso-8859-1");
+                credentials = encoding.GetString(Convert.FromBase64String(credentials));
+
+                int separator = credentials.IndexOf(':');
+                string name = credentials.Substring(0, separator);
+                string password = credentials.Substring(separator + 1);
+
+                if (CheckPassword(name, password))
+                {
+                    var identity = new GenericIdentity(name);
+                    SetPrincipal(new GenericPrincipal(identity, null));
+                }
+                else
+                {
+                    // Invalid username or password.
+                    HttpContext.Current.Response.StatusCode = 401;
+                    HttpContext.Current.ApplicationInstance.CompleteRequest();
+                }
+            }
+            catch (FormatException)
+            {
+                // Credentials were not formatted correctly.
+                HttpContext.Current.Response.StatusCode = 401;
+                HttpContext.Current.ApplicationInstance.CompleteRequest();
+            }
+        }
+        private static void OnApplicationAuthenticateRequest(object sender, EventArgs e)
+        {
+            var request = HttpContext.Current.Request;
+            var authHeader = request.Headers["Authorization"];
+            if (authHeader != null)
+            {
+                var authHeaderVal = AuthenticationHeaderValue.Parse(authHeader);
+
+                // RFC 2617 sec 1.2, "scheme" name is case-insensitive
+                if (authHeaderVal.Scheme.Equals("basic",
+                        StringComparison.OrdinalIgnoreCase) &&
+                    authHeaderVal.Parameter != null)
+                {
+                    AuthenticateUser(authHeaderVal.Parameter);
+                }
+            }
+        }
+
+        // If the request was unauthorized, add the WWW-Authenticate header 
+        // to the response.
+        private static void OnApplicationEndRequest(object sender, EventArgs e)
+        {
+            var response = HttpContext.Current.Response;
+            if (response.StatusCode == 401)
+            {
+                response.Headers.Add("WWW-Authenticate",
+                    string.Format("Basic realm=\"{0}\"", Realm));
+            }
+        }
+
+        public void Dispose() { }
+    }
+    public class MyServiceAuthorizationManager :
+       ServiceAuthorizationManager
+    {
+        protected override bool CheckAccessCore(OperationContext operationContext)
+        {
+            // Extract the Authorization header, and parse out the credentials converting the Base64 string:
+            var authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
+            if (authHeader != null && authHeader != string.Empty)
+            {
+                var svcCredentials = System.Text.ASCIIEncoding.ASCII
+                    .GetString(Convert.FromBase64String(authHeader.Substring(6)))
+                    .Split(':');
+                var user = new
+                {
+                    Name = svcCredentials[0],
+                    Password = svcCredentials[1]
+                };
+                if (user.Name == "partner-user" && user.Password == "<service-password>")
+                {
+                    //User is authrized and originating call will proceed
+                    return true;
+                }
+                else
+                {
+                    //not authorized
+                    return false;
+                }
+            }
+            else
+            {
+                WebOperationContext.Current.OutgoingResponse.Headers.Add("WWW-Authenticate: Basic realm=\"JalmeRel\"");
+                throw new WebFaultException(HttpStatusCode.Unauthorized);
+            }
+        }
+    }
+}
