@@ -1,0 +1,94 @@
+namespace JalmeRel.Data
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ArrangementBoardingPoint")]
+	public partial class ArrangementBoardingPoint : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private int _idArrangement;
+
+		private int _idBoardingPoint;
+
+		#region Extensibility Method Definitions
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		partial void OnCreated();
+		partial void OnidArrangementChanging(int value);
+		partial void OnidArrangementChanged();
+		partial void OnidBoardingPointChanging(int value);
+		partial void OnidBoardingPointChanged();
+
+		#endregion
+
+		public ArrangementBoardingPoint()
+		{
+			OnCreated();
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idArrangement", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int idArrangement
+		{
+			get
+			{
+				return this._idArrangement;
+			}
+			set
+			{
+				if ((this._idArrangement != value))
+				{
+					this.OnidArrangementChanging(value);
+					this.SendPropertyChanging();
+					this._idArrangement = value;
+					this.SendPropertyChanged("idArrangement");
+					this.OnidArrangementChanged();
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idBoardingPoint", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int idBoardingPoint
+		{
+			get
+			{
+				return this._idBoardingPoint;
+			}
+			set
+			{
+				if ((this._idBoardingPoint != value))
+				{
+					this.OnidBoardingPointChanging(value);
+					this.SendPropertyChanging();
+					this._idBoardingPoint = value;
+					this.SendPropertyChanged("idBoardingPoint");
+					this.OnidBoardingPointChanged();
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
