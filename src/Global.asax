@@ -1,0 +1,1 @@
+<%@ Application Codebehind="ZENTAVIO-Service/Global.asax.cs" Inherits="JalmeRel.Global" Language="C#" %>
