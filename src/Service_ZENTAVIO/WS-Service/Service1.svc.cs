@@ -737,10 +737,9 @@ namespace JalmeRel
                     context.SubmitChanges();
 
                     ts.Complete();
-
-                    context.Dispose();
                 }
 
+                context.Dispose();
             }
             catch (Exception ex)
             {
