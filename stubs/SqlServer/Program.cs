@@ -78,14 +78,15 @@ sealed class Session(TcpClient client, string connectionString)
             {
                 db.Open();
                 stream = client.GetStream();
-                while (ReadMessage() is var (type, payload) && payload != null)
+                while (true)
                 {
+                    var (type, payload) = ReadMessage();
                     var reply = new Writer();
                     switch (type)
                     {
                         case 0x12: PreLogin(reply); break;
                         case 0x10: Login(payload, reply); break;
-                        case 0x01: Execute(Encoding.Unicode.GetString(payload, HeadersLength(payload), payload.Length - HeadersLength(payload)), [], reply, false); break;
+                        case 0x01: Execute(Encoding.Unicode.GetString(payload[HeadersLength(payload)..]), [], reply, false); break;
                         case 0x03: Rpc(new Reader(payload, HeadersLength(payload)), reply); break;
                         case 0x0E: TransactionManager(new Reader(payload, HeadersLength(payload)), reply); break;
                         case 0x06: reply.Done(Done, DoneAttention, 0); break;
@@ -107,8 +108,7 @@ sealed class Session(TcpClient client, string connectionString)
         var body = new MemoryStream();
         while (true)
         {
-            try { stream.ReadExactly(header); }
-            catch (EndOfStreamException) { return (0, null); }
+            stream.ReadExactly(header);
             var data = new byte[BinaryPrimitives.ReadUInt16BigEndian(header.AsSpan(2)) - 8];
             stream.ReadExactly(data);
             body.Write(data);
