@@ -95,7 +95,7 @@ sealed class Session(TcpClient client, string connectionString)
                     Send(reply.ToArray());
                 }
             }
-            catch (Exception e) when (e is IOException or EndOfStreamException) { }
+            catch (IOException) { }
             catch (Exception e) { Console.Error.WriteLine(e); }
         }
     }
