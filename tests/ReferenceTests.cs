@@ -77,6 +77,8 @@ public class ReferenceTests(Service service)
         Assert.Equal("Vrouw", person.GetProperty("Gender").GetString());
         Assert.Equal("Kerkstraat", person.GetProperty("AddressStreetName").GetString());
         Assert.Equal("Zwolle", person.GetProperty("BillingCity").GetString());
+        Assert.Equal("Factuurweg", person.GetProperty("BillingStreetName").GetString());
+        Assert.Equal("9", person.GetProperty("BillingHouseNr").GetString());
         Assert.Equal("NX123", person.GetProperty("numberPassoirt").GetString());
         Assert.Equal("NL91ABNA0417164300", person.GetProperty("IBAN").GetString());
         Assert.Equal("anna@example.org", person.GetProperty("Email").GetString());
