@@ -30,7 +30,8 @@ namespace JalmeRel
         }
         private static bool CheckPassword(string username, string password)
         {
-            return username == "api-user" && password == "<module-password>";
+            var settings = System.Configuration.ConfigurationManager.AppSettings;
+            return username == settings["BasicAuthUserName"] && password == settings["BasicAuthPassword"];
         }
         private static void AuthenticateUser(string credentials)
         {
@@ -111,7 +112,7 @@ namespace JalmeRel
                     Name = svcCredentials[0],
                     Password = svcCredentials[1]
                 };
-                if (user.Name == "partner-user" && user.Password == "<service-password>")
+                if (user.Name == "partner-user" && user.Password == System.Configuration.ConfigurationManager.AppSettings["ServiceAuthPassword"])
                 {
                     //User is authrized and originating call will proceed
                     return true;
