@@ -1,1 +1,1 @@
-<%@ Application Codebehind="ZENTAVIO-Service/Global.asax.cs" Inherits="JalmeRel.Global" Language="C#" %>
+<%@ Application Codebehind="Global.asax.cs" Inherits="JalmeRel.Global" Language="C#" %>
