@@ -58,15 +58,15 @@ namespace JalmeRel
 
             foreach (var arr in data.Arrangements.Where(f => f.dtFromArrangement >= DateTime.Today && f.isWeb == true))
             {
-                var id = data.ArrTypes.FirstOrDefault(f => (int?)f.idArrType == arr.typeArrangement);
+                var arrType = data.ArrTypes.FirstOrDefault(f => f.idArrType == arr.typeArrangement);
                 string arrArrType = string.Empty;
-                if (id != null)
-                    arrArrType = id.nameArrType;
+                if (arrType != null)
+                    arrArrType = arrType.nameArrType;
 
-                var c = data.Countries.FirstOrDefault(f => (int?)f.idCountry == arr.countryArrangement);
+                var country = data.Countries.FirstOrDefault(f => f.idCountry == arr.countryArrangement);
                 string arrCountry = string.Empty;
-                if (c != null)
-                    arrCountry = c.nameCountry;
+                if (country != null)
+                    arrCountry = country.nameCountry;
 
 
                 //Prices for every arrangement
@@ -108,22 +108,22 @@ namespace JalmeRel
 
                 decimal percMan = 0;
 
-                decimal allBkDblMale = Convert.ToDecimal(allBookedMale.Count());
+                decimal countBookedMale = Convert.ToDecimal(allBookedMale.Count());
 
-                decimal allBkDbl = Convert.ToDecimal(allBooked.Count());
+                decimal countBooked = Convert.ToDecimal(allBooked.Count());
 
-                if (allBkDblMale != 0 && allBkDbl != 0)
+                if (countBookedMale != 0 && countBooked != 0)
                 {
-                    percMan = ((allBkDblMale / allBkDbl) * 100);
+                    percMan = ((countBookedMale / countBooked) * 100);
                 }
 
                 decimal perWomen = 0;
 
-                decimal allBkDblFemale = Convert.ToDecimal(allBookedFemale.Count());
+                decimal countBookedFemale = Convert.ToDecimal(allBookedFemale.Count());
 
-                if (allBkDblFemale != 0 && allBkDbl != 0)
+                if (countBookedFemale != 0 && countBooked != 0)
                 {
-                    perWomen = ((allBkDblFemale / allBkDbl) * 100);
+                    perWomen = ((countBookedFemale / countBooked) * 100);
                 }
 
                 percMan = Math.Round(percMan, 2);
@@ -152,7 +152,7 @@ namespace JalmeRel
                 calamiteitenfonds = Math.Round(calamiteitenfonds, 2);
 
 
-                //Gettting label
+                //Getting label
                 string arrLabel = string.Empty;
 
                 var arrlabel = data.ArrangementLabels.Where(table => table.idArrangement == arr.idArrangement).FirstOrDefault();
@@ -189,9 +189,9 @@ namespace JalmeRel
                     {
                         var t = new JalmeRel.Model.wsArrangementTransportSort();
 
-                        t.Id = (transportSorts.FirstOrDefault(s => s.idTransportSort == m.idTransportSort)).idTransportSort;
+                        t.Id = transportSorts.FirstOrDefault(s => s.idTransportSort == m.idTransportSort).idTransportSort;
 
-                        t.Name = (transportSorts.FirstOrDefault(s => s.idTransportSort == m.idTransportSort)).nameTransportSort.Trim();
+                        t.Name = transportSorts.FirstOrDefault(s => s.idTransportSort == m.idTransportSort).nameTransportSort.Trim();
 
                         listTransportSort.Add(t);
                     }
@@ -212,8 +212,8 @@ namespace JalmeRel
 
                 //reisdagen
                 int reisdagen = 0;
-                if (arr.dtToArrangement != null && arr.dtToArrangement != null)
-                    reisdagen = (int)System.Math.Ceiling((arr.dtToArrangement.Value - arr.dtFromArrangement.Value).TotalDays) + 1;
+                if (arr.dtFromArrangement != null && arr.dtToArrangement != null)
+                    reisdagen = (int)Math.Ceiling((arr.dtToArrangement.Value - arr.dtFromArrangement.Value).TotalDays) + 1;
 
 
                 //Getting number booked people
@@ -461,7 +461,7 @@ namespace JalmeRel
             {
                 try
                 {
-                    var obj = JToken.Parse(strInput);
+                    JToken.Parse(strInput);
                     return true;
                 }
                 catch (JsonReaderException jex)
@@ -501,11 +501,7 @@ namespace JalmeRel
 
                 if (personData != null)
                 {
-                    var City = personData.AddressCity;
-
-                    ZENTAVIOPersonData obj = new ZENTAVIOPersonData();
-                    obj = personData;
-                    result.PersonData = obj;
+                    result.PersonData = personData;
                     results.Add(result);
                 }
 
@@ -550,7 +546,7 @@ namespace JalmeRel
 
                 JalmeRel.Model.WebData.WebReservation data = serializer.Deserialize<JalmeRel.Model.WebData.WebReservation>(body);
 
-                var c = System.Globalization.CultureInfo.CurrentCulture;
+                var culture = System.Globalization.CultureInfo.CurrentCulture;
 
                 ZENTAVIOContextDataContext context = new ZENTAVIOContextDataContext();
 
@@ -562,9 +558,9 @@ namespace JalmeRel
                     //Web Reservation
                     List<WebReservationsMedCpr> reservMedcpr = new List<WebReservationsMedCpr>();
 
-                    DateTime dtOfBirth = DateTime.ParseExact(data.PersonData.DateOfBirth, "dd-MM-yyyy", c);
-                    DateTime dtPassportIssued = DateTime.ParseExact(data.PersonData.dtPassportIssued, "dd-MM-yyyy", c);
-                    DateTime dtPassportValid = DateTime.ParseExact(data.PersonData.dtPassportValid, "dd-MM-yyyy", c);
+                    DateTime dtOfBirth = DateTime.ParseExact(data.PersonData.DateOfBirth, "dd-MM-yyyy", culture);
+                    DateTime dtPassportIssued = DateTime.ParseExact(data.PersonData.dtPassportIssued, "dd-MM-yyyy", culture);
+                    DateTime dtPassportValid = DateTime.ParseExact(data.PersonData.dtPassportValid, "dd-MM-yyyy", culture);
 
                     //insurance
                     var hasInsurance = data.Arrangement.travelInsurance;
@@ -636,7 +632,7 @@ namespace JalmeRel
 
                     //Web Arrangement
 
-                    var ArrangementId = (int?)int.Parse(data.Arrangement.arrangementId);
+                    var ArrangementId = int.Parse(data.Arrangement.arrangementId);
                     var BoardingPointId = int.Parse(data.Arrangement.boardingPointId);
 
 
@@ -649,8 +645,7 @@ namespace JalmeRel
                     {
                         foreach (var d in data.Arrangement.Extra_artikelen_met_prijs)
                         {
-                            WebArrangeArtical tmpArtical = d;
-                            ExtraArticles += tmpArtical.id_Artikel + ";";
+                            ExtraArticles += d.id_Artikel + ";";
                         }
                     }
 
@@ -658,8 +653,7 @@ namespace JalmeRel
                     {
                         foreach (var d in data.Arrangement.Optionele_artikelen_met_prijs)
                         {
-                            WebArrangeArtical tmpArtical = d;
-                            OptionalArticles += tmpArtical.id_Artikel + ";";
+                            OptionalArticles += d.id_Artikel + ";";
                         }
                     }
 
@@ -667,8 +661,7 @@ namespace JalmeRel
                     {
                         foreach (var d in data.Arrangement.Reisverzekering)
                         {
-                            WebArrangeArtical tmpArtical = d;
-                            InsuranceArticles += tmpArtical.id_Artikel + ";";
+                            InsuranceArticles += d.id_Artikel + ";";
                         }
                     }
 
@@ -676,8 +669,7 @@ namespace JalmeRel
                     {
                         foreach (var d in data.Arrangement.Reissom)
                         {
-                            WebArrangeArtical tmpArtical = d;
-                            ReissomArticles += tmpArtical.id_Artikel + ";";
+                            ReissomArticles += d.id_Artikel + ";";
                         }
                     }
 
@@ -707,7 +699,7 @@ namespace JalmeRel
                         TravelTogetherWith = data.Arrangement.travelTogether[1],
                         ShareRoom = data.Arrangement.shareRoom,
                         CancellationInsurance = data.Arrangement.cancellationInsurance,
-                        TravelInsurance = (data.Arrangement.travelInsurance),
+                        TravelInsurance = data.Arrangement.travelInsurance,
                         TravelInsuranceDetails_Name = data.Arrangement.travelInsuranceDetails[0],
                         TravelInsuranceDetails_PolicyNumber = data.Arrangement.travelInsuranceDetails[1]
                     };
