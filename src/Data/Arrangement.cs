@@ -4,7 +4,6 @@ namespace JalmeRel.Data
 	using System.ComponentModel;
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
-	using System.Runtime.CompilerServices;
 
 	[Table(Name="dbo.Arrangement")]
 	public class Arrangement : INotifyPropertyChanged, INotifyPropertyChanging
@@ -48,9 +47,7 @@ namespace JalmeRel.Data
 		private int? _idResponsibleTourleading;
 		private decimal? _priceForVoluntary;
 
-		[field: CompilerGenerated]
 		public event PropertyChangedEventHandler PropertyChanged;
-		[field: CompilerGenerated]
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public Arrangement()

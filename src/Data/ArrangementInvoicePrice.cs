@@ -2,7 +2,6 @@ namespace JalmeRel.Data
 {
 	using System;
 	using System.Data.Linq.Mapping;
-	using System.Runtime.CompilerServices;
 
 	[Table(Name="dbo.ArrangementInvoicePrice")]
 	public class ArrangementInvoicePrice
