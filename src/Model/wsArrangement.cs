@@ -170,12 +170,12 @@ namespace JalmeRel.Model
               this.Verkoopprijs = 0;
         }
 
-        public Artical(string idartical,string nameartical, int? qt, decimal? sp)
+        public Artical(string codeArtical,string nameArtical, int? quantity, decimal? sellingPrice)
         {
-            this.id_Artikel = idartical ?? string.Empty;
-            this.Artikel = nameartical??string.Empty;
-            this.Bezetting = qt ?? 0;
-            this.Verkoopprijs = sp ?? 0;
+            this.id_Artikel = codeArtical ?? string.Empty;
+            this.Artikel = nameArtical??string.Empty;
+            this.Bezetting = quantity ?? 0;
+            this.Verkoopprijs = sellingPrice ?? 0;
         }
     }
 
