@@ -52,14 +52,14 @@ namespace JalmeRel
                 else
                 {
                     // Invalid username or password.
-                    HttpContext.Current.Response.StatusCode = 401;
+                    HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
                     HttpContext.Current.ApplicationInstance.CompleteRequest();
                 }
             }
             catch (FormatException)
             {
                 // Credentials were not formatted correctly.
-                HttpContext.Current.Response.StatusCode = 401;
+                HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
                 HttpContext.Current.ApplicationInstance.CompleteRequest();
             }
         }
@@ -86,7 +86,7 @@ namespace JalmeRel
         private static void OnApplicationEndRequest(object sender, EventArgs e)
         {
             var response = HttpContext.Current.Response;
-            if (response.StatusCode == 401)
+            if (response.StatusCode == (int)HttpStatusCode.Unauthorized)
             {
                 response.Headers.Add("WWW-Authenticate",
                     string.Format("Basic realm=\"{0}\"", Realm));
