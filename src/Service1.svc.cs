@@ -1,6 +1,5 @@
 using JalmeRel.Data;
 using JalmeRel.Model;
-using JalmeRel.Model.WebData;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
