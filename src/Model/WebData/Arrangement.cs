@@ -31,6 +31,7 @@ namespace JalmeRel.Model.WebData
             taxiService = string.Empty;
             taxiDeparture = new List<string>();
             taxiReturn = new List<string>();
+            travelTogether = new List<string>();
             ableTravelCompanion = string.Empty;
             shareRoom = string.Empty;
             cancellationInsurance = string.Empty;
