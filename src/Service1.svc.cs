@@ -547,8 +547,7 @@ namespace JalmeRel
 
                 var culture = System.Globalization.CultureInfo.CurrentCulture;
 
-                ZENTAVIOContextDataContext context = new ZENTAVIOContextDataContext();
-
+                using (ZENTAVIOContextDataContext context = new ZENTAVIOContextDataContext())
                 using (TransactionScope ts = new TransactionScope())
                 {
                     //GUID
@@ -729,8 +728,6 @@ namespace JalmeRel
 
                     ts.Complete();
                 }
-
-                context.Dispose();
             }
             catch (Exception ex)
             {
