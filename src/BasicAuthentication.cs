@@ -41,6 +41,10 @@ namespace JalmeRel
                 credentials = encoding.GetString(Convert.FromBase64String(credentials));
 
                 int separator = credentials.IndexOf(':');
+                if (separator < 0)
+                {
+                    throw new FormatException();
+                }
                 string name = credentials.Substring(0, separator);
                 string password = credentials.Substring(separator + 1);
 
@@ -69,10 +73,15 @@ namespace JalmeRel
             var authHeader = request.Headers["Authorization"];
             if (authHeader != null)
             {
-                var authHeaderVal = AuthenticationHeaderValue.Parse(authHeader);
-
+                AuthenticationHeaderValue authHeaderVal;
+                if (!AuthenticationHeaderValue.TryParse(authHeader, out authHeaderVal))
+                {
+                    // The header was not formatted correctly.
+                    HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
+                    HttpContext.Current.ApplicationInstance.CompleteRequest();
+                }
                 // RFC 2617 sec 1.2, "scheme" name is case-insensitive
-                if (authHeaderVal.Scheme.Equals("basic",
+                else if (authHeaderVal.Scheme.Equals("basic",
                         StringComparison.OrdinalIgnoreCase) &&
                     authHeaderVal.Parameter != null)
                 {
@@ -102,11 +111,25 @@ namespace JalmeRel
         {
             // Extract the Authorization header, and parse out the credentials converting the Base64 string:
             var authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
-            if (authHeader != null && authHeader != string.Empty)
+            if (authHeader != null && authHeader.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
             {
-                var svcCredentials = System.Text.ASCIIEncoding.ASCII
-                    .GetString(Convert.FromBase64String(authHeader.Substring(6)))
-                    .Split(':');
+                string[] svcCredentials;
+                try
+                {
+                    svcCredentials = System.Text.ASCIIEncoding.ASCII
+                        .GetString(Convert.FromBase64String(authHeader.Substring(6)))
+                        .Split(':');
+                }
+                catch (FormatException)
+                {
+                    //credentials were not formatted correctly
+                    return false;
+                }
+                if (svcCredentials.Length < 2)
+                {
+                    //not authorized
+                    return false;
+                }
                 var user = new
                 {
                     Name = svcCredentials[0],

@@ -20,7 +20,8 @@ public class HttpTests(Service service)
     [Fact]
     public async Task Basic_authentication_refuses_wrong_or_malformed_credentials_and_admits_the_right_ones()
     {
-        foreach (var credentials in new[] { Service.Basic(Service.User, "wrong"), new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", "not base64!") })
+        foreach (var credentials in new[] { Service.Basic(Service.User, "wrong"), new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", "not base64!"),
+            new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(Service.User))), new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", ",") })
         {
             var request = new HttpRequestMessage(HttpMethod.Get, "Genders");
             request.Headers.Authorization = credentials;
